@@ -160,6 +160,7 @@ namespace RM.Model
             imp.EMAIL_CONTACT = this.EMAIL_CONTACT;
             imp.LEVEL_ID = this.LEVEL_ID;
             imp.LEVEL_NAME = this.LEVEL_NAME;
+            imp.HITS = this.HITS;
             imp.FROM_DATE = this.FROM_DATE;
             imp.TO_DATE = this.TO_DATE;
             imp.COMPANY_SIZE = this.COMPANY_SIZE;

@@ -2,7 +2,7 @@ namespace RM.Model
 {
     /// <summary>
     /// Summary of a job posting, used for list views. It is filled from EMPLOYERSDETAIL.ToHdr,
-    /// which leaves ID and HITS unset.
+    /// which leaves ID unset.
     /// </summary>
     public class EMPLOYERSHDR
     {

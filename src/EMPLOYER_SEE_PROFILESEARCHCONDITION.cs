@@ -1,8 +1,8 @@
 namespace RM.Model
 {
     /// <summary>
-    /// Filter for profile views. It has no constructor, so ID stays 0 by default rather than the -1
-    /// "any" marker used by the other filters.
+    /// Filter for profile views. ID defaults to -1, meaning "any ID"; the string filters are null
+    /// until set.
     /// </summary>
     public class EMPLOYER_SEE_PROFILESEARCHCONDITION
     {
@@ -28,6 +28,13 @@ namespace RM.Model
 
         #region ===================== Constructors
 
+        /// <summary>
+        /// Sets -1 because 0 would otherwise restrict the search to ID 0.
+        /// </summary>
+        public EMPLOYER_SEE_PROFILESEARCHCONDITION()
+        {
+            this.ID = -1;
+        }
         #endregion
 
         #region ===================== Methods

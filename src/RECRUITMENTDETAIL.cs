@@ -66,10 +66,6 @@ namespace RM.Model
                
         public string SKILLS { get; set; }
         
-        /// <summary>
-        /// Not copied into the summary by ConvertRecruitmentDetail2HDR, even though RECRUITMENTHDR
-        /// has an SKILLS_NOSIGN property.
-        /// </summary>
         public string SKILLS_NOSIGN { get; set; }
 
         public string OTHER_LANGUAGE { get; set; }

@@ -108,8 +108,7 @@ namespace RM.Model
         }
         /// <summary>
         /// Overwrites the summary fields from detail but never touches ID, so the summary keeps its
-        /// own key. SKILLS_NOSIGN is not copied and keeps its previous value. A null detail throws
-        /// on the first line.
+        /// own key. A null detail throws on the first line.
         /// </summary>
         public void ConvertRecruitmentDetail2HDR(RECRUITMENTDETAIL detail)
         {
@@ -132,6 +131,8 @@ namespace RM.Model
             this.NATION_NAME = detail.NATION_NAME;
             this.YEAR_OF_EXPERIENCE = detail.YEAR_OF_EXPERIENCE;
             this.SKILLS = detail.SKILLS;
+            this.SKILLS_NOSIGN = detail.SKILLS_NOSIGN;
+            this.MARITAL_STATUS = detail.MARITAL_STATUS;
             this.TITLE = detail.TITLE;
             this.TITLE_NOSIGN = detail.TITLE_NOSIGN;
             this.CREATE_DATE = detail.CREATE_DATE;
