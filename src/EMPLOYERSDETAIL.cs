@@ -121,6 +121,7 @@ namespace RM.Model
             EMPLOYERSHDR imp = new EMPLOYERSHDR();
             // A field added to both classes must also be added here, or the summary silently
             // leaves it empty.
+            imp.ID = this.ID;
             imp.EMPLOYER_ID = this.EMPLOYER_ID;
             imp.EMPLOYER_CODE = this.EMPLOYER_CODE;
             imp.EMPLOYER_NAME = this.EMPLOYER_NAME;

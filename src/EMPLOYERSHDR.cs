@@ -1,8 +1,7 @@
 namespace RM.Model
 {
     /// <summary>
-    /// Summary of a job posting, used for list views. It is filled from EMPLOYERSDETAIL.ToHdr,
-    /// which leaves ID unset.
+    /// Summary of a job posting, used for list views. It is filled from EMPLOYERSDETAIL.ToHdr.
     /// </summary>
     public class EMPLOYERSHDR
     {

@@ -10,7 +10,7 @@ namespace RM.Model.Tests
     public class ConversionTests
     {
         [Fact]
-        public void ToHdr_CopiesSharedFieldsWithHitsAndLeavesIdUnset()
+        public void ToHdr_CopiesSharedFieldsWithIdAndHits()
         {
             EMPLOYERSDETAIL detail = new EMPLOYERSDETAIL();
             detail.ID = 9;
@@ -28,7 +28,7 @@ namespace RM.Model.Tests
             Assert.Equal(2000, hdr.SALARY_TO);
             Assert.Equal(57, hdr.HITS);
             Assert.Equal(1, hdr.IS_BEST_JOB_DETAIL);
-            Assert.Equal(0, hdr.ID);
+            Assert.Equal(9, hdr.ID);
         }
 
         [Fact]
